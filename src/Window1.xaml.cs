@@ -37,10 +37,10 @@ namespace WPF_RadGridView
         {
             // CurrentItem is the focused row, not necessarily the selected one; it is null when no
             // row has focus, and then nothing is removed.
-            Person selectedPerson = radGridView1.CurrentItem as Person;
-            if (selectedPerson != null)
+            Person currentPerson = radGridView1.CurrentItem as Person;
+            if (currentPerson != null)
             {
-                (radGridView1.ItemsSource as ObservableCollection<Person>).Remove(selectedPerson);
+                (radGridView1.ItemsSource as ObservableCollection<Person>).Remove(currentPerson);
             }
         }
     }
